@@ -1,0 +1,9 @@
+using EmailFiler.Configuration;
+using System.Xml.Serialization;
+
+namespace EmailFiler.Functions
+{
+    class FileFunctions
+    {
+    }
+}

@@ -1,0 +1,10 @@
+namespace EmailFiler.Functions
+{
+    class UpgradeFunctions
+    {
+        public static void UpgradePath(int iVersionNo)
+        {
+            DatabaseFunctions.DatabaseUpgrades(iVersionNo);
+        }
+    }
+}

@@ -9,7 +9,6 @@ using System.ServiceModel;
 using Exception = System.Exception;
 using Application = System.Windows.Forms.Application;
 using MessageBox = System.Windows.Forms.MessageBox;
-using Microsoft.VisualStudio.Tools.Applications.Runtime;
 using EmailFiler.Functions;
 using EmailFiler.Configuration;
 

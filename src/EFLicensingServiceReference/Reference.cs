@@ -67,6 +67,39 @@ namespace EmailFiler.EFLicensingServiceReference {
 namespace EmailFiler.EFLicensingServiceReference {
     
     
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.ServiceContractAttribute(ConfigurationName="EFLicensingServiceReference.IEmailFilerLicenseServer")]
+    public interface IEmailFilerLicenseServer {
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IEmailFilerLicenseServer/RegisterUser", ReplyAction="http://tempuri.org/IEmailFilerLicenseServer/RegisterUserResponse")]
+        string RegisterUser(string CustomerEmail, string CustomerLicenseKey, string MachineName, string PrivateKey);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IEmailFilerLicenseServer/RegisterUser", ReplyAction="http://tempuri.org/IEmailFilerLicenseServer/RegisterUserResponse")]
+        System.Threading.Tasks.Task<string> RegisterUserAsync(string CustomerEmail, string CustomerLicenseKey, string MachineName, string PrivateKey);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IEmailFilerLicenseServer/RemoveUser", ReplyAction="http://tempuri.org/IEmailFilerLicenseServer/RemoveUserResponse")]
+        string RemoveUser(string CustomerEmail, string CustomerLicenseKey, string MachineName, string PrivateKey);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IEmailFilerLicenseServer/RemoveUser", ReplyAction="http://tempuri.org/IEmailFilerLicenseServer/RemoveUserResponse")]
+        System.Threading.Tasks.Task<string> RemoveUserAsync(string CustomerEmail, string CustomerLicenseKey, string MachineName, string PrivateKey);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IEmailFilerLicenseServer/ValidateLicense", ReplyAction="http://tempuri.org/IEmailFilerLicenseServer/ValidateLicenseResponse")]
+        bool ValidateLicense(string CustomerDomain, string CustomerLicenseKey);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IEmailFilerLicenseServer/ValidateLicense", ReplyAction="http://tempuri.org/IEmailFilerLicenseServer/ValidateLicenseResponse")]
+        System.Threading.Tasks.Task<bool> ValidateLicenseAsync(string CustomerDomain, string CustomerLicenseKey);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IEmailFilerLicenseServer/GetDataUsingDataContract", ReplyAction="http://tempuri.org/IEmailFilerLicenseServer/GetDataUsingDataContractResponse")]
+        EmailFiler.EFLicensingServiceReference.CompositeType GetDataUsingDataContract(EmailFiler.EFLicensingServiceReference.CompositeType composite);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IEmailFilerLicenseServer/GetDataUsingDataContract", ReplyAction="http://tempuri.org/IEmailFilerLicenseServer/GetDataUsingDataContractResponse")]
+        System.Threading.Tasks.Task<EmailFiler.EFLicensingServiceReference.CompositeType> GetDataUsingDataContractAsync(EmailFiler.EFLicensingServiceReference.CompositeType composite);
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public interface IEmailFilerLicenseServerChannel : EmailFiler.EFLicensingServiceReference.IEmailFilerLicenseServer, System.ServiceModel.IClientChannel {
+    }
+    
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class EmailFilerLicenseServerClient : System.ServiceModel.ClientBase<EmailFiler.EFLicensingServiceReference.IEmailFilerLicenseServer>, EmailFiler.EFLicensingServiceReference.IEmailFilerLicenseServer {

@@ -1,0 +1,209 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using EmailFiler.Configuration;
+using EmailFiler.Functions;
+using Microsoft.Win32;
+using Xunit;
+using Outlook = Microsoft.Office.Interop.Outlook;
+
+// The tests share the registry, the database folder and the forms of one thread.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace EmailFiler.Tests
+{
+    /// <summary>
+    /// Each test starts from a clean state of its own: no settings in the registry, no database, and
+    /// a new Outlook store (the stand-in's folders and mail files) with two mails in the Inbox.
+    /// </summary>
+    public abstract class AddInFixture : IDisposable
+    {
+        public static readonly string Store = Path.Combine(Path.GetTempPath(), "EmailFilerTestStore" + System.Diagnostics.Process.GetCurrentProcess().Id);
+        public static readonly string AllPublicFolders = Path.Combine(Store, "Public Folders - user@example.com", "All Public Folders");
+        public static readonly string Inbox = Path.Combine(Store, "user@example.com", "Inbox");
+        public static readonly string DatabaseFolder = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "EmailFilerDB");
+
+        static AddInFixture()
+        {
+            Environment.SetEnvironmentVariable("OUTLOOK_STORE", Store);
+        }
+
+        protected AddInFixture()
+        {
+            Registry.CurrentUser.DeleteSubKeyTree(@"SOFTWARE\EmailFiler", false);
+            foreach (string folder in new[] { Store, DatabaseFolder })
+            {
+                if (Directory.Exists(folder))
+                    Directory.Delete(folder, true);
+            }
+            foreach (string folder in new[] { @"Projects\A123 Harbour Bridge", @"Projects\B456 Town Hall", @"Archive\C789 Old School" })
+                Directory.CreateDirectory(Path.Combine(AllPublicFolders, folder.Replace('\\', Path.DirectorySeparatorChar)));
+            Directory.CreateDirectory(Inbox);
+            File.WriteAllText(Path.Combine(Inbox, "Site meeting.eml"), "Subject: Site meeting");
+            File.WriteAllText(Path.Combine(Inbox, "Invoice 42.eml"), "Subject: Invoice 42");
+            InitialSetup.TopLevelPublicFolderList.Clear();
+            Search.SelectedPublicFolder = null;
+        }
+
+        public void Dispose()
+        {
+            foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
+                form.Dispose();
+        }
+
+        /// <summary>Starts the add-in as the host does.</summary>
+        protected static EmailFilerAddIn StartAddIn()
+        {
+            EmailFilerAddIn addIn = new EmailFilerAddIn();
+            addIn.Application = new Outlook.Application();
+            addIn.OnStartup();
+            return addIn;
+        }
+
+        /// <summary>
+        /// What the wizard's Finish leaves: the settings saved with the private key that the licence
+        /// registration gives, and a new database.
+        /// </summary>
+        protected static Settings Configure(int minutesBetweenDBRefresh = 0, string topLevelPublicFolder = @"\Projects")
+        {
+            Settings settings = new Settings();
+            settings.UserName = "user@example.com";
+            settings.PublicLicenseKey = "LICENSE-KEY";
+            settings.TopLevelPublicFolder = topLevelPublicFolder;
+            settings.MinutesBetweenDBRefresh = minutesBetweenDBRefresh;
+            settings.DownloadUpdateLocation = "";
+            settings.HasFirstSetupComplete = true;
+            settings.QuickFileFirendlyName1 = "Quick File 1";
+            settings.QuickFileFirendlyName2 = "Quick File 2";
+            settings.QuickFileFirendlyName3 = "Quick File 3";
+            settings.QuickFileLocation1 = "";
+            settings.QuickFileLocation2 = "";
+            settings.QuickFileLocation3 = "";
+            settings.PrivateLicenseKey = LicensingFunctions.RegisterUserandGetPrivateKey(settings);
+            RegistryFunctions.SaveEmailFilerSettings(settings);
+            DatabaseFunctions.CreateDatabase();
+            return settings;
+        }
+
+        /// <summary>A configured add-in whose start has filled the database from the store.</summary>
+        protected static EmailFilerAddIn StartConfiguredAddIn()
+        {
+            Configure(240);
+            EmailFilerAddIn addIn = StartAddIn();
+            WaitForFolders(2);
+            return addIn;
+        }
+
+        /// <summary>Waits for the background database build to reach the given number of folders.</summary>
+        protected static List<PublicFolder> WaitForFolders(int count)
+        {
+            DateTime until = DateTime.Now.AddSeconds(30);
+            List<PublicFolder> folders;
+            while ((folders = DatabaseFunctions.GetPublicFolders()).Count < count && DateTime.Now < until)
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(100);
+            }
+            return folders;
+        }
+
+        protected static string[] Mails(string folder)
+        {
+            return Directory.GetFiles(folder).Select(Path.GetFileName).OrderBy(f => f).ToArray();
+        }
+
+        protected static string ProjectFolder(string name)
+        {
+            return Path.Combine(AllPublicFolders, "Projects", name);
+        }
+
+        protected static T Control<T>(Form form, string name) where T : Control
+        {
+            return (T)form.Controls.Find(name, true).Single();
+        }
+
+        protected static void Click(Form form, string button)
+        {
+            Control<Button>(form, button).PerformClick();
+        }
+    }
+
+    /// <summary>
+    /// Answers the modal dialogs that the code under test opens, in turn: each step waits for the
+    /// newest visible form to be one it takes, then acts on it. Message boxes are closed and their
+    /// texts kept.
+    /// </summary>
+    public class Dialogs
+    {
+        private readonly Queue<KeyValuePair<Func<Form, bool>, Action<Form>>> steps = new Queue<KeyValuePair<Func<Form, bool>, Action<Form>>>();
+        private readonly Timer timer = new Timer { Interval = 50 };
+        public readonly List<string> Messages = new List<string>();
+        private bool acting;
+
+        public Dialogs()
+        {
+            timer.Tick += Tick;
+            timer.Start();
+        }
+
+        public Dialogs On<T>(Action<T> act, string text = null) where T : Form
+        {
+            steps.Enqueue(new KeyValuePair<Func<Form, bool>, Action<Form>>(f => f is T && (text == null || f.Text == text), f => act((T)f)));
+            return this;
+        }
+
+        public Dialogs Message()
+        {
+            steps.Enqueue(new KeyValuePair<Func<Form, bool>, Action<Form>>(f => f.GetType().Name == "MessageBoxForm", f =>
+            {
+                Messages.Add((string)f.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(f));
+                f.Close();
+            }));
+            return this;
+        }
+
+        /// <summary>The Outlook stand-in's Select Folder dialog: picks the folder at this path under the store.</summary>
+        public Dialogs PickFolder(params string[] path)
+        {
+            return On<Form>(f =>
+            {
+                TreeView tree = (TreeView)f.Controls.OfType<TreeView>().Single();
+                TreeNodeCollection nodes = tree.Nodes;
+                foreach (string name in path)
+                {
+                    tree.SelectedNode = nodes.Cast<TreeNode>().Single(n => n.Text == name);
+                    nodes = tree.SelectedNode.Nodes;
+                }
+                f.Controls.OfType<Button>().Single(b => b.Text == "OK").PerformClick();
+            }, "Select Folder");
+        }
+
+        public bool Done
+        {
+            get { return steps.Count == 0; }
+        }
+
+        private void Tick(object sender, EventArgs e)
+        {
+            if (steps.Count == 0)
+            {
+                timer.Stop();
+                return;
+            }
+            Form top = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible);
+            if (acting || top == null || !steps.Peek().Key(top))
+                return;
+            // The step runs from the form's message loop, not inside this tick, so that a dialog it
+            // opens is answered by the next tick.
+            Action<Form> act = steps.Dequeue().Value;
+            acting = true;
+            top.BeginInvoke((MethodInvoker)(() =>
+            {
+                acting = false;
+                act(top);
+            }));
+        }
+    }
+}

@@ -49,6 +49,7 @@ namespace EmailFiler.Tests
 
         public void Dispose()
         {
+            Dialogs.StopAll();
             foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
                 form.Dispose();
         }
@@ -133,35 +134,43 @@ namespace EmailFiler.Tests
     /// <summary>
     /// Answers the modal dialogs that the code under test opens, in turn: each step waits for the
     /// newest visible form to be one it takes, then acts on it. Message boxes are closed and their
-    /// texts kept.
+    /// texts kept, those no step waits for as well.
     /// </summary>
     public class Dialogs
     {
+        private const string MessageBoxForm = "MessageBoxForm";
+        private static readonly List<Timer> Running = new List<Timer>();
         private readonly Queue<KeyValuePair<Func<Form, bool>, Action<Form>>> steps = new Queue<KeyValuePair<Func<Form, bool>, Action<Form>>>();
         private readonly Timer timer = new Timer { Interval = 50 };
-        public readonly List<string> Messages = new List<string>();
+        private DateTime deadline;
         private bool acting;
+        public readonly List<string> Messages = new List<string>();
 
         public Dialogs()
         {
+            StopAll();
             timer.Tick += Tick;
             timer.Start();
+            Running.Add(timer);
+        }
+
+        /// <summary>Only the newest one answers.</summary>
+        public static void StopAll()
+        {
+            Running.ForEach(t => t.Stop());
+            Running.Clear();
         }
 
         public Dialogs On<T>(Action<T> act, string text = null) where T : Form
         {
-            steps.Enqueue(new KeyValuePair<Func<Form, bool>, Action<Form>>(f => f is T && (text == null || f.Text == text), f => act((T)f)));
+            steps.Enqueue(new KeyValuePair<Func<Form, bool>, Action<Form>>(f => f is T && (text == null || f.Text == text || f.GetType().Name == text), f => act((T)f)));
+            deadline = DateTime.Now.AddSeconds(60);
             return this;
         }
 
         public Dialogs Message()
         {
-            steps.Enqueue(new KeyValuePair<Func<Form, bool>, Action<Form>>(f => f.GetType().Name == "MessageBoxForm", f =>
-            {
-                Messages.Add((string)f.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(f));
-                f.Close();
-            }));
-            return this;
+            return On<Form>(CloseMessage, MessageBoxForm);
         }
 
         /// <summary>The Outlook stand-in's Select Folder dialog: picks the folder at this path under the store.</summary>
@@ -180,24 +189,35 @@ namespace EmailFiler.Tests
             }, "Select Folder");
         }
 
-        public bool Done
+        private void CloseMessage(Form messageBox)
         {
-            get { return steps.Count == 0; }
+            Messages.Add((string)messageBox.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(messageBox));
+            messageBox.Close();
         }
 
         private void Tick(object sender, EventArgs e)
         {
-            if (steps.Count == 0)
+            Form top = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible);
+            if (acting || top == null)
+                return;
+            Action<Form> act;
+            if (steps.Count > 0 && steps.Peek().Key(top))
+                act = steps.Dequeue().Value;
+            else if (steps.Count == 0 && top.GetType().Name == MessageBoxForm)
+                act = CloseMessage;
+            else
             {
-                timer.Stop();
+                // A dialog that never comes, or one left open, must not hang the run.
+                if (steps.Count > 0 && DateTime.Now > deadline)
+                {
+                    steps.Clear();
+                    foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Visible).Reverse().ToList())
+                        form.Close();
+                }
                 return;
             }
-            Form top = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible);
-            if (acting || top == null || !steps.Peek().Key(top))
-                return;
             // The step runs from the form's message loop, not inside this tick, so that a dialog it
             // opens is answered by the next tick.
-            Action<Form> act = steps.Dequeue().Value;
             acting = true;
             top.BeginInvoke((MethodInvoker)(() =>
             {

@@ -85,15 +85,15 @@ namespace Microsoft.Office.Interop.Outlook
                 TreeView tree = new TreeView { Dock = DockStyle.Fill, HideSelection = false };
                 Button ok = new Button { Text = "OK", Dock = DockStyle.Bottom, DialogResult = DialogResult.OK };
                 Button cancel = new Button { Text = "Cancel", Dock = DockStyle.Bottom, DialogResult = DialogResult.Cancel };
+                MAPIFolder chosen = null;
+                tree.AfterSelect += (s, e) => chosen = (MAPIFolder)e.Node.Tag;
                 AddNodes(tree.Nodes, Folders);
                 tree.ExpandAll();
                 dialog.Text = "Select Folder";
                 dialog.Controls.AddRange(new Control[] { tree, ok, cancel });
                 dialog.AcceptButton = ok;
                 dialog.CancelButton = cancel;
-                if (dialog.ShowDialog() != DialogResult.OK || tree.SelectedNode == null)
-                    return null;
-                return (MAPIFolder)tree.SelectedNode.Tag;
+                return dialog.ShowDialog() == DialogResult.OK ? chosen : null;
             }
         }
 

@@ -66,7 +66,7 @@ namespace EmailFiler
 
         private void RefreshDatabase()
         {
-            PublicFolderFunctions.ExampleUsage(Application, AllPublicFolders);
+            _ = PublicFolderFunctions.ExampleUsage(Application, AllPublicFolders);
         }
 
         protected override Office.IRibbonExtensibility CreateRibbonExtensibilityObject()

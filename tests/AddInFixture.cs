@@ -110,6 +110,14 @@ namespace EmailFiler.Tests
             return folders;
         }
 
+        /// <summary>Selects the Inbox's mails with these subjects in the explorer, as the host's list does.</summary>
+        protected static void Select(EmailFilerAddIn addIn, params string[] subjects)
+        {
+            Outlook.Selection selection = addIn.Application.ActiveExplorer().Selection;
+            selection.Clear();
+            selection.AddRange(addIn.Application.Session.GetDefaultFolder(Outlook.OlDefaultFolders.olFolderInbox).Items.Where(m => subjects.Contains(m.Subject)));
+        }
+
         protected static string[] Mails(string folder)
         {
             return Directory.GetFiles(folder).Select(Path.GetFileName).OrderBy(f => f).ToArray();

@@ -25,7 +25,7 @@ namespace EmailFiler.Tests
             RegistryFunctions.SaveEmailFilerSettings(settings);
 
             EmailFilerAddIn addIn = StartAddIn();
-            addIn.Application.ActiveExplorer().Selection.AddRange(addIn.Application.Session.GetDefaultFolder(Microsoft.Office.Interop.Outlook.OlDefaultFolders.olFolderInbox).Items);
+            Select(addIn, "Site meeting", "Invoice 42");
             addIn.OnFileEmail(null);
 
             Assert.Equal(2, Application.OpenForms.OfType<InitialSetup>().Count());
@@ -124,11 +124,6 @@ namespace EmailFiler.Tests
             addIn.OnRevokeLicense(null);
 
             Assert.Equal(new[] { LicensingFunctions.RevokeLicense(RegistryFunctions.GetEmailFilerSettings()) }, dialogs.Messages);
-        }
-
-        private static void Select(EmailFilerAddIn addIn, string subject)
-        {
-            addIn.Application.ActiveExplorer().Selection.AddRange(addIn.Application.Session.GetDefaultFolder(Microsoft.Office.Interop.Outlook.OlDefaultFolders.olFolderInbox).Items.Where(m => m.Subject == subject));
         }
     }
 }

@@ -14,7 +14,7 @@ namespace EmailFiler.Tests
         public PickProjectTests()
         {
             addIn = StartConfiguredAddIn();
-            addIn.Application.ActiveExplorer().Selection.AddRange(addIn.Application.Session.GetDefaultFolder(Microsoft.Office.Interop.Outlook.OlDefaultFolders.olFolderInbox).Items.Where(m => m.Subject == "Site meeting"));
+            Select(addIn, "Site meeting");
         }
 
         [Fact]
@@ -62,8 +62,7 @@ namespace EmailFiler.Tests
                     label = Control<Label>(p, "lblFile2").Text;
                     Click(p, "butFile2");
                 });
-            addIn.Application.ActiveExplorer().Selection.Clear();
-            addIn.Application.ActiveExplorer().Selection.AddRange(addIn.Application.Session.GetDefaultFolder(Microsoft.Office.Interop.Outlook.OlDefaultFolders.olFolderInbox).Items);
+            Select(addIn, "Site meeting", "Invoice 42");
             addIn.OnFileEmail(null);
 
             Assert.Equal(new[] { "Quick File location is not set yet, please use the dropdown first to populate." }, dialogs.Messages);
@@ -122,8 +121,7 @@ namespace EmailFiler.Tests
         private void FileTo(System.Action<PickProject> choose)
         {
             System.IO.File.WriteAllText(System.IO.Path.Combine(Inbox, "Site meeting.eml"), "Subject: Site meeting");
-            addIn.Application.ActiveExplorer().Selection.Clear();
-            addIn.Application.ActiveExplorer().Selection.AddRange(addIn.Application.Session.GetDefaultFolder(Microsoft.Office.Interop.Outlook.OlDefaultFolders.olFolderInbox).Items.Where(m => m.Subject == "Site meeting"));
+            Select(addIn, "Site meeting");
             new Dialogs().On<PickProject>(p =>
             {
                 choose(p);

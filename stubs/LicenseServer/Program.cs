@@ -3,7 +3,9 @@
 // licence is valid, and no user is registered or removed.
 using System;
 using System.Configuration;
+using System.Net;
 using System.ServiceModel;
+using System.ServiceModel.Channels;
 using System.ServiceModel.Configuration;
 using System.Threading;
 using EmailFiler.EFLicensingServiceReference;
@@ -17,22 +19,32 @@ namespace LicenseServer
 
         public bool ValidateLicense(string CustomerDomain, string CustomerLicenseKey)
         {
-            return false;
+            return Answer(false);
         }
 
         public string RegisterUser(string CustomerEmail, string CustomerLicenseKey, string MachineName, string PrivateKey)
         {
-            return Refusal;
+            return Answer(Refusal);
         }
 
         public string RemoveUser(string CustomerEmail, string CustomerLicenseKey, string MachineName, string PrivateKey)
         {
-            return Refusal;
+            return Answer(Refusal);
         }
 
         public CompositeType GetDataUsingDataContract(CompositeType composite)
         {
-            return composite;
+            return Answer(composite);
+        }
+
+        // Each answer closes its connection: Mono's HTTP listener drops idle kept-alive connections,
+        // and a call sent on one as it is dropped waits for the whole send timeout.
+        private static T Answer<T>(T answer)
+        {
+            HttpResponseMessageProperty response = new HttpResponseMessageProperty();
+            response.Headers[HttpResponseHeader.Connection] = "close";
+            OperationContext.Current.OutgoingMessageProperties[HttpResponseMessageProperty.Name] = response;
+            return answer;
         }
 
         public System.Threading.Tasks.Task<bool> ValidateLicenseAsync(string CustomerDomain, string CustomerLicenseKey)
@@ -42,17 +54,17 @@ namespace LicenseServer
 
         public System.Threading.Tasks.Task<string> RegisterUserAsync(string CustomerEmail, string CustomerLicenseKey, string MachineName, string PrivateKey)
         {
-            return System.Threading.Tasks.Task.FromResult(Refusal);
+            return System.Threading.Tasks.Task.FromResult(RegisterUser(CustomerEmail, CustomerLicenseKey, MachineName, PrivateKey));
         }
 
         public System.Threading.Tasks.Task<string> RemoveUserAsync(string CustomerEmail, string CustomerLicenseKey, string MachineName, string PrivateKey)
         {
-            return System.Threading.Tasks.Task.FromResult(Refusal);
+            return System.Threading.Tasks.Task.FromResult(RemoveUser(CustomerEmail, CustomerLicenseKey, MachineName, PrivateKey));
         }
 
         public System.Threading.Tasks.Task<CompositeType> GetDataUsingDataContractAsync(CompositeType composite)
         {
-            return System.Threading.Tasks.Task.FromResult(composite);
+            return System.Threading.Tasks.Task.FromResult(GetDataUsingDataContract(composite));
         }
     }
 

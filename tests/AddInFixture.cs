@@ -65,7 +65,8 @@ namespace EmailFiler.Tests
 
         /// <summary>
         /// What the wizard's Finish leaves: the settings saved with the private key that the licence
-        /// registration gives, and a new database.
+        /// registration gives, and a new database. No download location is set: such settings are
+        /// saved whole all the same.
         /// </summary>
         protected static Settings Configure(int minutesBetweenDBRefresh = 0, string topLevelPublicFolder = @"\Projects")
         {
@@ -74,7 +75,6 @@ namespace EmailFiler.Tests
             settings.PublicLicenseKey = "LICENSE-KEY";
             settings.TopLevelPublicFolder = topLevelPublicFolder;
             settings.MinutesBetweenDBRefresh = minutesBetweenDBRefresh;
-            settings.DownloadUpdateLocation = "";
             settings.HasFirstSetupComplete = true;
             settings.QuickFileFirendlyName1 = "Quick File 1";
             settings.QuickFileFirendlyName2 = "Quick File 2";

@@ -50,14 +50,16 @@ namespace EmailFiler.Tests
         [Fact]
         public void StartWithManualRefreshLeavesTheDatabaseToTheRefreshButton()
         {
-            Configure(0);
+            // \Removed no longer resolves in Outlook; the folders are read last to first.
+            Configure(0, @"\Projects;\Removed");
             EmailFilerAddIn addIn = StartAddIn();
             System.Threading.Thread.Sleep(1000);
             Assert.Empty(DatabaseFunctions.GetPublicFolders());
 
             addIn.OnRefreshDatabase(null);
 
-            Assert.Equal(2, WaitForFolders(2).Count);
+            // The build uses Outlook's objects on the caller's (UI) thread, so it is done when the call returns.
+            Assert.Equal(2, DatabaseFunctions.GetPublicFolders().Count);
         }
 
         [Fact]

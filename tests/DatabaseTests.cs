@@ -1,5 +1,7 @@
 using System;
+using System.IO;
 using System.Linq;
+using System.Xml.Serialization;
 using EmailFiler.Configuration;
 using EmailFiler.Functions;
 using Xunit;
@@ -22,6 +24,24 @@ namespace EmailFiler.Tests
             Assert.Equal(new[] { "1", "2" }, folders.Select(f => f.Guid));
             Assert.Equal(new[] { "A123 Harbour Bridge", "B456 Town Hall" }, folders.Select(f => f.PublicFolderName));
             Assert.Equal(@"\Projects\A123 Harbour Bridge", folders[0].PublicFolderPath);
+        }
+
+        [Fact]
+        public void CreatedDatabaseSelectsFolderNamesAfterTheLastBackslash()
+        {
+            DatabaseFunctions.CreateDatabase();
+
+            Assert.Contains(@"CHARINDEX ('\' ,REVERSE(PublicFolderPath))", File.ReadAllText(Path.Combine(DatabaseFolder, "PublicFolder.mdf")));
+        }
+
+        [Fact]
+        public void FolderValuesAreXmlAttributes()
+        {
+            XmlSerializer serializer = new XmlSerializer(typeof(PublicFolder));
+            PublicFolder folder = (PublicFolder)serializer.Deserialize(new StringReader(@"<PublicFolder Guid=""1"" PublicFolderPath=""\Projects\A123"" PublicFolderName=""A123"" />"));
+
+            Assert.Equal("1", folder.Guid);
+            Assert.Equal(@"\Projects\A123", folder.PublicFolderPath);
         }
 
         [Fact]

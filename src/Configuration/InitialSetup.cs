@@ -250,7 +250,8 @@ namespace EmailFiler.Configuration
 
         private void butbackPage4_Click(object sender, EventArgs e)
         {
-            this.tbSetupWizard.SelectedTab = tabParentFolder;
+            // Back skips the folder selection page too when an import supplied the folder list.
+            this.tbSetupWizard.SelectedTab = IsFolderStructureImported ? tabCredentials : tabParentFolder;
         }
 
         private void butClose_Click(object sender, EventArgs e)
@@ -343,6 +344,7 @@ namespace EmailFiler.Configuration
                     MessageBox.Show("Unable to import settings!", "Error", MessageBoxButtons.OK);
 
             }
+            dialog.Dispose();
         }
     }
 }

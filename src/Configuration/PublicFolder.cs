@@ -4,19 +4,19 @@ namespace EmailFiler.Configuration
 {
     public class PublicFolder
     {
-        [XmlAttribute("Guid")]
         private string _Guid;
-        [XmlAttribute("PublicFolderPath")]
         private string _FolderPath;
         private string _DisplayName;
         private string _ObjectState;
 
+        [XmlAttribute("Guid")]
         public string Guid
         {
             get { return _Guid; }
             set { _Guid = value; }
         }
 
+        [XmlAttribute("PublicFolderPath")]
         public string PublicFolderPath
         {
             get { return _FolderPath; }

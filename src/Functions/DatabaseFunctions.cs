@@ -68,9 +68,9 @@ namespace EmailFiler.Functions
                     commandSqlProcInsertPublicFolderRow.ExecuteNonQuery();
 
                     string SqlProcSelectAllAllowedPublicFolders = "CREATE PROCEDURE[dbo].[SelectAllPublicFolders] " +
-                        "AS SELECT distinct RIGHT(PublicFolderPath , CHARINDEX ('\' ,REVERSE(PublicFolderPath))-1) as PublicFolderName, PublicFolderPath " +
-                        "From PublicFolders where (RIGHT(PublicFolderPath, CHARINDEX('\' ,REVERSE(PublicFolderPath))-1)) " +
-                        "Like('[A-Z][0-9][0-9][0-9]%')  OR (RIGHT(PublicFolderPath, CHARINDEX('\' ,REVERSE(PublicFolderPath))-1)) Like('[0-9]%') RETURN 0 ";
+                        "AS SELECT distinct RIGHT(PublicFolderPath , CHARINDEX ('\\' ,REVERSE(PublicFolderPath))-1) as PublicFolderName, PublicFolderPath " +
+                        "From PublicFolders where (RIGHT(PublicFolderPath, CHARINDEX('\\' ,REVERSE(PublicFolderPath))-1)) " +
+                        "Like('[A-Z][0-9][0-9][0-9]%')  OR (RIGHT(PublicFolderPath, CHARINDEX('\\' ,REVERSE(PublicFolderPath))-1)) Like('[0-9]%') RETURN 0 ";
                     SqlCommand commandSqlProcSelectAllAllowedPublicFolders = new SqlCommand(SqlProcSelectAllAllowedPublicFolders, sqlConn2);
                     commandSqlProcSelectAllAllowedPublicFolders.ExecuteNonQuery();
 
@@ -167,6 +167,7 @@ namespace EmailFiler.Functions
                     "Values(@ID, @PublicFolderName, @PublicfolderPath) ELSE Update dbo.PublicFolders set PublicFolderName = @PublicFolderName, PublicFolderPath = @PublicfolderPath Where ID = @ID ";
                 SqlCommand commandSqlProcInsertPublicFolderRow = new SqlCommand(SqlProcInsertPublicFolderRow, sqlConn2);
                 commandSqlProcInsertPublicFolderRow.ExecuteNonQuery();
+                sqlConn2.Close();
             }
         }
     }

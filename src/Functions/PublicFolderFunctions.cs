@@ -31,6 +31,9 @@ namespace EmailFiler.Functions
             foreach (var TopLevelPublicFolder in TopLevelList)
             {
                 parentPublicFolder = GeneralFunctions.GetFolder(rootPublicFolder.FolderPath + TopLevelPublicFolder, application);
+                //a top level folder that no longer resolves (renamed or removed) is skipped
+                if (parentPublicFolder == null)
+                    continue;
 
                 //Go through each child public folder and put their name & paths into a list
                 foreach (Outlook.MAPIFolder mf in parentPublicFolder.Folders)
@@ -67,9 +70,9 @@ namespace EmailFiler.Functions
 
         public static async Task ExampleUsage(Outlook.Application application, Outlook.MAPIFolder rootPublicFolder)
         {
-            //build the database away from the UI thread
+            //build the database on the calling (UI) thread: Outlook's objects must not be used from another thread
             PublicFolderFunctions publicFolderFunctions = new PublicFolderFunctions();
-            await Task.Run(() => publicFolderFunctions.BuildDatabaseFromOutlook(application, rootPublicFolder));
+            await publicFolderFunctions.BuildDatabaseFromOutlook(application, rootPublicFolder);
         }
     }
 }

@@ -10,6 +10,7 @@ namespace EmailFiler.Functions
             RegistryKey rk = Registry.CurrentUser.OpenSubKey(@"SOFTWARE\EmailFiler");
             if (rk != null)
             {
+                rk.Close();
                 Registry.CurrentUser.DeleteSubKeyTree(@"SOFTWARE\EmailFiler");
             }
 
@@ -22,7 +23,7 @@ namespace EmailFiler.Functions
             oKey.SetValue("DatabaseRefresh", settings.MinutesBetweenDBRefresh);
             oKey.SetValue("PublicLicenseKey", settings.PublicLicenseKey);
             oKey.SetValue("PrivateLicenseKey", settings.PrivateLicenseKey);
-            oKey.SetValue("DownloadUpdateLocation", settings.DownloadUpdateLocation);
+            oKey.SetValue("DownloadUpdateLocation", settings.DownloadUpdateLocation ?? "");
             oKey.SetValue("QuickFileFrendlyName1", settings.QuickFileFirendlyName1);
             oKey.SetValue("QuickFileFrendlyName2", settings.QuickFileFirendlyName2);
             oKey.SetValue("QuickFileFrendlyName3", settings.QuickFileFirendlyName3);
@@ -69,6 +70,7 @@ namespace EmailFiler.Functions
                 int i;
                 if (int.TryParse(rk.GetValue("VersionNo")?.ToString(), out i))
                     settings.VersionNo = i;
+                rk.Close();
             }
 
             return settings;

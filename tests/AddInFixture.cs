@@ -92,22 +92,7 @@ namespace EmailFiler.Tests
         protected static EmailFilerAddIn StartConfiguredAddIn()
         {
             Configure(240);
-            EmailFilerAddIn addIn = StartAddIn();
-            WaitForFolders(2);
-            return addIn;
-        }
-
-        /// <summary>Waits for the background database build to reach the given number of folders.</summary>
-        protected static List<PublicFolder> WaitForFolders(int count)
-        {
-            DateTime until = DateTime.Now.AddSeconds(30);
-            List<PublicFolder> folders;
-            while ((folders = DatabaseFunctions.GetPublicFolders()).Count < count && DateTime.Now < until)
-            {
-                Application.DoEvents();
-                System.Threading.Thread.Sleep(100);
-            }
-            return folders;
+            return StartAddIn();
         }
 
         /// <summary>Selects the Inbox's mails with these subjects in the explorer, as the host's list does.</summary>

@@ -62,7 +62,7 @@ namespace EmailFiler.Tests
 
             // The restart it asks for fills the database.
             StartAddIn();
-            Assert.Equal(2, WaitForFolders(2).Count);
+            Assert.Equal(2, DatabaseFunctions.GetPublicFolders().Count);
         }
 
         [Fact]
@@ -99,7 +99,7 @@ namespace EmailFiler.Tests
             // The imported database already holds the upgrade; the start goes on and fills it.
             StartAddIn();
             Assert.Equal(2, RegistryFunctions.GetEmailFilerSettings().VersionNo);
-            Assert.Equal(new[] { "A123 Harbour Bridge", "B456 Town Hall", "C789 Old School", "D100 Imported" }, WaitForFolders(4).Select(f => f.PublicFolderName));
+            Assert.Equal(new[] { "A123 Harbour Bridge", "B456 Town Hall", "C789 Old School", "D100 Imported" }, DatabaseFunctions.GetPublicFolders().Select(f => f.PublicFolderName));
         }
     }
 }

@@ -28,6 +28,9 @@ namespace EmailFiler.Tests
         static AddInFixture()
         {
             Environment.SetEnvironmentVariable("OUTLOOK_STORE", Store);
+            // As in the host: Mono's WCF client can post part of a call to the calling thread's
+            // WinForms context, which the call itself blocks, so the call waits out its timeout.
+            WindowsFormsSynchronizationContext.AutoInstall = false;
         }
 
         protected AddInFixture()

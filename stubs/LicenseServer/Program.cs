@@ -3,9 +3,7 @@
 // licence is valid, and no user is registered or removed.
 using System;
 using System.Configuration;
-using System.Net;
 using System.ServiceModel;
-using System.ServiceModel.Channels;
 using System.ServiceModel.Configuration;
 using System.Threading;
 using EmailFiler.EFLicensingServiceReference;
@@ -19,32 +17,22 @@ namespace LicenseServer
 
         public bool ValidateLicense(string CustomerDomain, string CustomerLicenseKey)
         {
-            return Answer(false);
+            return false;
         }
 
         public string RegisterUser(string CustomerEmail, string CustomerLicenseKey, string MachineName, string PrivateKey)
         {
-            return Answer(Refusal);
+            return Refusal;
         }
 
         public string RemoveUser(string CustomerEmail, string CustomerLicenseKey, string MachineName, string PrivateKey)
         {
-            return Answer(Refusal);
+            return Refusal;
         }
 
         public CompositeType GetDataUsingDataContract(CompositeType composite)
         {
-            return Answer(composite);
-        }
-
-        // Each answer closes its connection: Mono's HTTP listener drops idle kept-alive connections,
-        // and a call sent on one as it is dropped waits for the whole send timeout.
-        private static T Answer<T>(T answer)
-        {
-            HttpResponseMessageProperty response = new HttpResponseMessageProperty();
-            response.Headers[HttpResponseHeader.Connection] = "close";
-            OperationContext.Current.OutgoingMessageProperties[HttpResponseMessageProperty.Name] = response;
-            return answer;
+            return composite;
         }
 
         public System.Threading.Tasks.Task<bool> ValidateLicenseAsync(string CustomerDomain, string CustomerLicenseKey)
@@ -54,17 +42,17 @@ namespace LicenseServer
 
         public System.Threading.Tasks.Task<string> RegisterUserAsync(string CustomerEmail, string CustomerLicenseKey, string MachineName, string PrivateKey)
         {
-            return System.Threading.Tasks.Task.FromResult(RegisterUser(CustomerEmail, CustomerLicenseKey, MachineName, PrivateKey));
+            return System.Threading.Tasks.Task.FromResult(Refusal);
         }
 
         public System.Threading.Tasks.Task<string> RemoveUserAsync(string CustomerEmail, string CustomerLicenseKey, string MachineName, string PrivateKey)
         {
-            return System.Threading.Tasks.Task.FromResult(RemoveUser(CustomerEmail, CustomerLicenseKey, MachineName, PrivateKey));
+            return System.Threading.Tasks.Task.FromResult(Refusal);
         }
 
         public System.Threading.Tasks.Task<CompositeType> GetDataUsingDataContractAsync(CompositeType composite)
         {
-            return System.Threading.Tasks.Task.FromResult(GetDataUsingDataContract(composite));
+            return System.Threading.Tasks.Task.FromResult(composite);
         }
     }
 

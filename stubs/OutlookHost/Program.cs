@@ -24,6 +24,9 @@ namespace OutlookHost
         [STAThread]
         public static void Main()
         {
+            // Mono's WCF client can post part of a call to the calling thread's WinForms context; on
+            // the UI thread, which the call blocks, the licence calls then wait out their timeout.
+            WindowsFormsSynchronizationContext.AutoInstall = false;
             Microsoft.Office.Interop.Outlook.Application outlook = new Microsoft.Office.Interop.Outlook.Application();
             Explorer explorer = outlook.ActiveExplorer();
             MAPIFolder inbox = outlook.Session.GetDefaultFolder(OlDefaultFolders.olFolderInbox);

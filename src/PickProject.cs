@@ -237,7 +237,7 @@ namespace EmailFiler
             // An empty location means the slot has never been filled by a pick from the dropdown.
             if (EFSettings.QuickFileLocation1.Length > 0)
             {
-                DestinationFolder = EFSettings.QuickFileLocation1.ToString().TrimStart('\\');
+                DestinationFolder = EFSettings.QuickFileLocation1.TrimStart('\\');
                 Close();
             }
             else
@@ -250,7 +250,7 @@ namespace EmailFiler
         {
             if (EFSettings.QuickFileLocation2.Length > 0)
             {
-                DestinationFolder = EFSettings.QuickFileLocation2.ToString().TrimStart('\\');
+                DestinationFolder = EFSettings.QuickFileLocation2.TrimStart('\\');
                 Close();
             }
             else
@@ -263,7 +263,7 @@ namespace EmailFiler
         {
             if (EFSettings.QuickFileLocation3.Length > 0)
             {
-                DestinationFolder = EFSettings.QuickFileLocation3.ToString().TrimStart('\\');
+                DestinationFolder = EFSettings.QuickFileLocation3.TrimStart('\\');
                 Close();
             }
             else

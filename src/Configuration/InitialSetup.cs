@@ -185,7 +185,7 @@ namespace EmailFiler.Configuration
             // Only a text that parses as an integer replaces the stored interval. Text that does
             // not parse leaves the previous value in place, which starts at the 240 set in the
             // constructor.
-            int tryRefresh = 30;
+            int tryRefresh;
             if (int.TryParse(tbDBRefresh.Text, out tryRefresh))
                 EFSettings.MinutesBetweenDBRefresh = tryRefresh;
         }

@@ -41,8 +41,7 @@ namespace EmailFiler.Configuration
         {
             get
             {
-                int derp = PublicFolderPath.Split('\\').Length - 1;
-                return derp;
+                return PublicFolderPath.Split('\\').Length - 1;
             }
         }
     }

@@ -12,11 +12,9 @@ namespace EmailFiler.Functions
         public static string GetClickOncePath()
         {
             Assembly application = Assembly.GetExecutingAssembly();
-            string FilePath = application.Location;
-
             Uri AddinPath = new Uri(application.CodeBase);
 
-            string ClickOncePath = Path.GetDirectoryName(AddinPath.LocalPath.ToString());
+            string ClickOncePath = Path.GetDirectoryName(AddinPath.LocalPath);
 
             return ClickOncePath;
         }
@@ -26,7 +24,7 @@ namespace EmailFiler.Functions
 
             if (!Directory.Exists(Path.Combine(Environment.GetFolderPath(System.Environment.SpecialFolder.ApplicationData), "EmailFilerDB")))
             {
-                DirectoryInfo di = Directory.CreateDirectory(Path.Combine(Environment.GetFolderPath(System.Environment.SpecialFolder.ApplicationData), "EmailFilerDB"));
+                Directory.CreateDirectory(Path.Combine(Environment.GetFolderPath(System.Environment.SpecialFolder.ApplicationData), "EmailFilerDB"));
             }
 
             if (!File.Exists(Path.Combine(Environment.GetFolderPath(System.Environment.SpecialFolder.ApplicationData), "EmailFilerDB\\PublicFolder.mdf")))
@@ -43,7 +41,7 @@ namespace EmailFiler.Functions
                     commandCreateDB.ExecuteNonQuery();
                     sqlConn.Close();
                 }
-                catch (Exception ex)
+                catch (Exception)
                 {
                     //if this fails, there may be a problem with the LocalDB connection
                 }
@@ -84,7 +82,7 @@ namespace EmailFiler.Functions
             //Make sure our primary folder exists
             if (!Directory.Exists(Path.Combine(Environment.GetFolderPath(System.Environment.SpecialFolder.ApplicationData), "EmailFilerDB")))
             {
-                DirectoryInfo di = Directory.CreateDirectory(Path.Combine(Environment.GetFolderPath(System.Environment.SpecialFolder.ApplicationData), "EmailFilerDB"));
+                Directory.CreateDirectory(Path.Combine(Environment.GetFolderPath(System.Environment.SpecialFolder.ApplicationData), "EmailFilerDB"));
             }
 
             //import the database

@@ -52,11 +52,9 @@ namespace EmailFiler.Functions
         public static SecureString GenerateSecureString(string sPassword)
         {
             SecureString EFSecureString = new SecureString();
-            string stringPassword = sPassword;
-            for (int i = 0; i < stringPassword.Length; i++)
+            for (int i = 0; i < sPassword.Length; i++)
             {
-                char _char = stringPassword[i];
-                EFSecureString.AppendChar(_char);
+                EFSecureString.AppendChar(sPassword[i]);
             }
             return EFSecureString;
         }

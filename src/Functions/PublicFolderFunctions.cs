@@ -26,8 +26,7 @@ namespace EmailFiler.Functions
             //Retrieve configuration settings
             EFSettings = RegistryFunctions.GetEmailFilerSettings();
 
-            List<string> TopLevelList = new List<string>();
-            TopLevelList = EFSettings.TopLevelPublicFolder.Split(';').Reverse().ToList();            
+            List<string> TopLevelList = EFSettings.TopLevelPublicFolder.Split(';').Reverse().ToList();            
             foreach (var TopLevelPublicFolder in TopLevelList)
             {
                 parentPublicFolder = GeneralFunctions.GetFolder(rootPublicFolder.FolderPath + TopLevelPublicFolder, application);

@@ -49,22 +49,22 @@ namespace EmailFiler.Functions
                 settings.PrivateLicenseKey = (string)rk.GetValue("PrivateLicenseKey");
                 settings.DownloadUpdateLocation = (string)rk.GetValue("DownloadUpdateLocation");
 
-                if ((string)rk.GetValue("QuickFileFrendlyName1") != null) settings.QuickFileFirendlyName1 = (string)rk.GetValue("QuickFileFrendlyName1");
+                if (rk.GetValue("QuickFileFrendlyName1") != null) settings.QuickFileFirendlyName1 = (string)rk.GetValue("QuickFileFrendlyName1");
                 else settings.QuickFileFirendlyName1 = "Quick File 1";
 
-                if ((string)rk.GetValue("QuickFileFrendlyName2") != null) settings.QuickFileFirendlyName2 = (string)rk.GetValue("QuickFileFrendlyName2");
+                if (rk.GetValue("QuickFileFrendlyName2") != null) settings.QuickFileFirendlyName2 = (string)rk.GetValue("QuickFileFrendlyName2");
                 else settings.QuickFileFirendlyName2 = "";
 
-                if ((string)rk.GetValue("QuickFileFrendlyName3") != null) settings.QuickFileFirendlyName3 = (string)rk.GetValue("QuickFileFrendlyName3");
+                if (rk.GetValue("QuickFileFrendlyName3") != null) settings.QuickFileFirendlyName3 = (string)rk.GetValue("QuickFileFrendlyName3");
                 else settings.QuickFileFirendlyName3 = "";
 
-                if ((string)rk.GetValue("QuickFileLocation1") != null) settings.QuickFileLocation1 = (string)rk.GetValue("QuickFileLocation1");
+                if (rk.GetValue("QuickFileLocation1") != null) settings.QuickFileLocation1 = (string)rk.GetValue("QuickFileLocation1");
                 else settings.QuickFileLocation1 = "";
 
-                if ((string)rk.GetValue("QuickFileLocation2") != null) settings.QuickFileLocation2 = (string)rk.GetValue("QuickFileLocation2");
+                if (rk.GetValue("QuickFileLocation2") != null) settings.QuickFileLocation2 = (string)rk.GetValue("QuickFileLocation2");
                 else settings.QuickFileLocation2 = "";
 
-                if ((string)rk.GetValue("QuickFileLocation3") != null) settings.QuickFileLocation3 = (string)rk.GetValue("QuickFileLocation3");
+                if (rk.GetValue("QuickFileLocation3") != null) settings.QuickFileLocation3 = (string)rk.GetValue("QuickFileLocation3");
                 else settings.QuickFileLocation3 = "";
 
                 int i;

@@ -135,8 +135,8 @@ namespace EmailFiler.Functions
 
             SqlConnection m_dbConn = new SqlConnection(@"Data Source=(LocalDB)\MSSQLLocalDB;AttachDbFilename=" + filePath);
             m_dbConn.Open();
-            var getTeamFoldersCommand = new SqlCommand("SELECT  * From PublicFolders order by PublicFolderName", m_dbConn);
-            SqlDataReader myReader = getTeamFoldersCommand.ExecuteReader();
+            var getPublicFoldersCommand = new SqlCommand("SELECT  * From PublicFolders order by PublicFolderName", m_dbConn);
+            SqlDataReader myReader = getPublicFoldersCommand.ExecuteReader();
 
             while (myReader.Read())
             {
@@ -160,11 +160,11 @@ namespace EmailFiler.Functions
                 string filePath = Path.Combine(Environment.GetFolderPath(System.Environment.SpecialFolder.ApplicationData), "EmailFilerDB\\PublicFolder.mdf");
                 SqlConnection sqlConn2 = new SqlConnection(@"Data Source=(LocalDB)\MSSQLLocalDB;AttachDbFilename=" + filePath);
                 sqlConn2.Open();
-                string SqlProcInsertPublicFolderRow = "CREATE PROCEDURE[dbo].[UpsertPublicFolderRow] @ID nvarchar(250), @PublicFolderName nvarchar(250),@PublicfolderPath nvarchar(250) " +
+                string SqlProcUpsertPublicFolderRow = "CREATE PROCEDURE[dbo].[UpsertPublicFolderRow] @ID nvarchar(250), @PublicFolderName nvarchar(250),@PublicfolderPath nvarchar(250) " +
                     "AS IF NOT EXISTS(SELECT ID FROM dbo.PublicFolders WHERE ID = @ID) Insert Into PublicFolders(ID, PublicFolderName, PublicFolderPath) " +
                     "Values(@ID, @PublicFolderName, @PublicfolderPath) ELSE Update dbo.PublicFolders set PublicFolderName = @PublicFolderName, PublicFolderPath = @PublicfolderPath Where ID = @ID ";
-                SqlCommand commandSqlProcInsertPublicFolderRow = new SqlCommand(SqlProcInsertPublicFolderRow, sqlConn2);
-                commandSqlProcInsertPublicFolderRow.ExecuteNonQuery();
+                SqlCommand commandSqlProcUpsertPublicFolderRow = new SqlCommand(SqlProcUpsertPublicFolderRow, sqlConn2);
+                commandSqlProcUpsertPublicFolderRow.ExecuteNonQuery();
                 sqlConn2.Close();
             }
         }
